@@ -1,0 +1,553 @@
+namespace Benchmark.Integration.Push.UCR_1_2_4
+{
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.flcourts.org/jdms/ucr02/")]
+    public partial class CaseClosure {
+        
+        private System.DateTime evtReportDateTimeField;
+        
+        private System.DateTime evtDateTimeField;
+        
+        private string evtUCNField;
+        
+        private CaseQualifier evtCaseQualifierField;
+        
+        private ComplexCivilLitigationFlag doesEventCloseCaseField;
+        
+        private string evtCaseTypeField;
+        
+        private string evtDispCatField;
+        
+        private string evtDivisionalAssignmentField;
+        
+        private object itemField;
+        
+        private jofcName evtSupportingJudOfcAssignedField;
+        
+        private ComplexCivilLitigationFlag evtComplexCivilFlagField;
+
+        private bool evtComplexCivilFlagFieldSpecified;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime evtReportDateTime {
+            get {
+                return this.evtReportDateTimeField;
+            }
+            set {
+                this.evtReportDateTimeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime evtDateTime {
+            get {
+                return this.evtDateTimeField;
+            }
+            set {
+                this.evtDateTimeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string evtUCN {
+            get {
+                return this.evtUCNField;
+            }
+            set {
+                this.evtUCNField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public CaseQualifier evtCaseQualifier {
+            get {
+                return this.evtCaseQualifierField;
+            }
+            set {
+                this.evtCaseQualifierField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ComplexCivilLitigationFlag doesEventCloseCase {
+            get {
+                return this.doesEventCloseCaseField;
+            }
+            set {
+                this.doesEventCloseCaseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string evtCaseType {
+            get {
+                return this.evtCaseTypeField;
+            }
+            set {
+                this.evtCaseTypeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string evtDispCat {
+            get {
+                return this.evtDispCatField;
+            }
+            set {
+                this.evtDispCatField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string evtDivisionalAssignment {
+            get {
+                return this.evtDivisionalAssignmentField;
+            }
+            set {
+                this.evtDivisionalAssignmentField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("evtPrimaryJudOfcAssigned", typeof(jofcName), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("evtTeamAssignment", typeof(string), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public object Item {
+            get {
+                return this.itemField;
+            }
+            set {
+                this.itemField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public jofcName evtSupportingJudOfcAssigned {
+            get {
+                return this.evtSupportingJudOfcAssignedField;
+            }
+            set {
+                this.evtSupportingJudOfcAssignedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ComplexCivilLitigationFlag evtComplexCivilFlag {
+            get {
+                return this.evtComplexCivilFlagField;
+            }
+            set {
+                this.evtComplexCivilFlagField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool evtComplexCivilFlagSpecified {
+            get {
+                return this.evtComplexCivilFlagFieldSpecified;
+            }
+            set {
+                this.evtComplexCivilFlagFieldSpecified = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.flcourts.org/jdms/ucr02/")]
+    public partial class CaseInit {
+        
+        private System.DateTime evtReportDateTimeField;
+        
+        private System.DateTime evtDateTimeField;
+        
+        private string evtUCNField;
+        
+        private CaseQualifier evtCaseQualifierField;
+        
+        private string evtCaseTypeField;
+        
+        private string evtDivisionalAssignmentField;
+        
+        private object itemField;
+        
+        private jofcName evtSupportingJudOfcAssignedField;
+        
+        private CaseFilingStatus evtCaseStatusField;
+        
+        private ReasonForStatusChange evtReasonForStatusChangeField;
+
+        private bool evtReasonForStatusChangeFieldSpecified;
+        
+        private string evtReasonForStatusChangeCommentField;
+        
+        private ComplexCivilLitigationFlag evtComplexCivilFlagField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime evtReportDateTime {
+            get {
+                return this.evtReportDateTimeField;
+            }
+            set {
+                this.evtReportDateTimeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime evtDateTime {
+            get {
+                return this.evtDateTimeField;
+            }
+            set {
+                this.evtDateTimeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string evtUCN {
+            get {
+                return this.evtUCNField;
+            }
+            set {
+                this.evtUCNField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public CaseQualifier evtCaseQualifier {
+            get {
+                return this.evtCaseQualifierField;
+            }
+            set {
+                this.evtCaseQualifierField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string evtCaseType {
+            get {
+                return this.evtCaseTypeField;
+            }
+            set {
+                this.evtCaseTypeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string evtDivisionalAssignment {
+            get {
+                return this.evtDivisionalAssignmentField;
+            }
+            set {
+                this.evtDivisionalAssignmentField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("evtPrimaryJudOfcAssigned", typeof(jofcName), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("evtTeamAssignment", typeof(string), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public object Item {
+            get {
+                return this.itemField;
+            }
+            set {
+                this.itemField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public jofcName evtSupportingJudOfcAssigned {
+            get {
+                return this.evtSupportingJudOfcAssignedField;
+            }
+            set {
+                this.evtSupportingJudOfcAssignedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public CaseFilingStatus evtCaseStatus {
+            get {
+                return this.evtCaseStatusField;
+            }
+            set {
+                this.evtCaseStatusField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ReasonForStatusChange evtReasonForStatusChange {
+            get {
+                return this.evtReasonForStatusChangeField;
+            }
+            set {
+                this.evtReasonForStatusChangeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool evtReasonForStatusChangeSpecified {
+            get {
+                return this.evtReasonForStatusChangeFieldSpecified;
+            }
+            set {
+                this.evtReasonForStatusChangeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string evtReasonForStatusChangeComment {
+            get {
+                return this.evtReasonForStatusChangeCommentField;
+            }
+            set {
+                this.evtReasonForStatusChangeCommentField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ComplexCivilLitigationFlag evtComplexCivilFlag {
+            get {
+                return this.evtComplexCivilFlagField;
+            }
+            set {
+                this.evtComplexCivilFlagField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.flcourts.org/jdms/ucr02/")]
+    public partial class eventData {
+        
+        private System.DateTime reportPeriodFromField;
+        
+        private object[] itemsField;
+        
+        private System.DateTime reportPeriodThruField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime reportPeriodFrom {
+            get {
+                return this.reportPeriodFromField;
+            }
+            set {
+                this.reportPeriodFromField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("actionDeleteAllReopen", typeof(DeleteAllReopen), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("actionDeleteCase", typeof(DeleteCase), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("actionUndoChange", typeof(UndoChange), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("eventCaseChange", typeof(CaseChange), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("eventCaseClosure", typeof(CaseClosure), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("eventCaseInit", typeof(CaseInit), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("eventCaseReclosure", typeof(CaseReclosure), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("eventCaseReopen", typeof(CaseReopen), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("eventClosureVacated", typeof(ClosureVacated), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("eventReclosureVacated", typeof(ReclosureVacated), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public object[] Items {
+            get {
+                return this.itemsField;
+            }
+            set {
+                this.itemsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime reportPeriodThru {
+            get {
+                return this.reportPeriodThruField;
+            }
+            set {
+                this.reportPeriodThruField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.flcourts.org/jdms/ucr02/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.flcourts.org/jdms/ucr02/", IsNullable=false)]
+    public partial class pkgToEntity {
+        
+        private string entityNameField;
+        
+        private string entitySystemField;
+        
+        private string entityReplyToField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string EntityName {
+            get {
+                return this.entityNameField;
+            }
+            set {
+                this.entityNameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string EntitySystem {
+            get {
+                return this.entitySystemField;
+            }
+            set {
+                this.entitySystemField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string EntityReplyTo {
+            get {
+                return this.entityReplyToField;
+            }
+            set {
+                this.entityReplyToField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.flcourts.org/jdms/ucr02/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.flcourts.org/jdms/ucr02/", IsNullable=false)]
+    public partial class pkgPrimaryCustodian {
+        
+        private string entityNameField;
+        
+        private string entitySystemField;
+        
+        private string entityReplyToField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string EntityName {
+            get {
+                return this.entityNameField;
+            }
+            set {
+                this.entityNameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string EntitySystem {
+            get {
+                return this.entitySystemField;
+            }
+            set {
+                this.entitySystemField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string EntityReplyTo {
+            get {
+                return this.entityReplyToField;
+            }
+            set {
+                this.entityReplyToField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.flcourts.org/jdms/ucr02/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.flcourts.org/jdms/ucr02/", IsNullable=false)]
+    public partial class pkgDataBlock {
+        
+        private string ucr02DataSpecIDField;
+        
+        private string ucr02SchemaIDField;
+        
+        private eventData ucr02DataBlockField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string ucr02DataSpecID {
+            get {
+                return this.ucr02DataSpecIDField;
+            }
+            set {
+                this.ucr02DataSpecIDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string ucr02SchemaID {
+            get {
+                return this.ucr02SchemaIDField;
+            }
+            set {
+                this.ucr02SchemaIDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public eventData ucr02DataBlock {
+            get {
+                return this.ucr02DataBlockField;
+            }
+            set {
+                this.ucr02DataBlockField = value;
+            }
+        }
+    }
+}

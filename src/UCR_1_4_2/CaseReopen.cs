@@ -1,0 +1,217 @@
+namespace Benchmark.Integration.Push.UCR_1_4_2 {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.flcourts.org/jdms/ucr02/")]
+    public class CaseReopen {
+        
+        private System.DateTime evtReportDateTimeField;
+        
+        private System.DateTime evtDateTimeField;
+        
+        private string evtUCNField;
+        
+        private CaseQualifier evtCaseQualifierField;
+        
+        private string evtCaseTypeField;
+        
+        private string evtReopenTypeField;
+        
+        private string evtDivisionalAssignmentField;
+        
+        private object itemField;
+        
+        private jofcName evtSupportingJudOfcAssignedField;
+        
+        private CaseReopenStatus evtCaseStatusField;
+        
+        private bool evtCaseStatusFieldSpecified;
+        
+        private ReasonForStatusChange evtReasonForStatusChangeField;
+        
+        private bool evtReasonForStatusChangeFieldSpecified;
+        
+        private string evtReasonForStatusChangeCommentField;
+        
+        private ComplexCivilLitigationFlag evtComplexCivilFlagField;
+        
+        private bool evtComplexCivilFlagFieldSpecified;
+        
+        private CaseCharacteristic evtCaseCharacteristicField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime evtReportDateTime {
+            get {
+                return this.evtReportDateTimeField;
+            }
+            set {
+                this.evtReportDateTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime evtDateTime {
+            get {
+                return this.evtDateTimeField;
+            }
+            set {
+                this.evtDateTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string evtUCN {
+            get {
+                return this.evtUCNField;
+            }
+            set {
+                this.evtUCNField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public CaseQualifier evtCaseQualifier {
+            get {
+                return this.evtCaseQualifierField;
+            }
+            set {
+                this.evtCaseQualifierField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string evtCaseType {
+            get {
+                return this.evtCaseTypeField;
+            }
+            set {
+                this.evtCaseTypeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string evtReopenType {
+            get {
+                return this.evtReopenTypeField;
+            }
+            set {
+                this.evtReopenTypeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string evtDivisionalAssignment {
+            get {
+                return this.evtDivisionalAssignmentField;
+            }
+            set {
+                this.evtDivisionalAssignmentField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("evtPrimaryJudOfcAssigned", typeof(jofcName), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("evtTeamAssignment", typeof(string), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public object Item {
+            get {
+                return this.itemField;
+            }
+            set {
+                this.itemField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public jofcName evtSupportingJudOfcAssigned {
+            get {
+                return this.evtSupportingJudOfcAssignedField;
+            }
+            set {
+                this.evtSupportingJudOfcAssignedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public CaseReopenStatus evtCaseStatus {
+            get {
+                return this.evtCaseStatusField;
+            }
+            set {
+                this.evtCaseStatusField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool evtCaseStatusSpecified {
+            get {
+                return this.evtCaseStatusFieldSpecified;
+            }
+            set {
+                this.evtCaseStatusFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ReasonForStatusChange evtReasonForStatusChange {
+            get {
+                return this.evtReasonForStatusChangeField;
+            }
+            set {
+                this.evtReasonForStatusChangeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool evtReasonForStatusChangeSpecified {
+            get {
+                return this.evtReasonForStatusChangeFieldSpecified;
+            }
+            set {
+                this.evtReasonForStatusChangeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string evtReasonForStatusChangeComment {
+            get {
+                return this.evtReasonForStatusChangeCommentField;
+            }
+            set {
+                this.evtReasonForStatusChangeCommentField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ComplexCivilLitigationFlag evtComplexCivilFlag {
+            get {
+                return this.evtComplexCivilFlagField;
+            }
+            set {
+                this.evtComplexCivilFlagField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool evtComplexCivilFlagSpecified {
+            get {
+                return this.evtComplexCivilFlagFieldSpecified;
+            }
+            set {
+                this.evtComplexCivilFlagFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public CaseCharacteristic evtCaseCharacteristic {
+            get {
+                return this.evtCaseCharacteristicField;
+            }
+            set {
+                this.evtCaseCharacteristicField = value;
+            }
+        }
+    }
+}
