@@ -203,6 +203,7 @@ namespace Benchmark.Integration.Push.UCR {
 				caseInit.evtComplexCivilFlag = caseUcrModel.ComplexCivilLitigation.Value
 					? ComplexCivilLitigationFlag.N
 					: ComplexCivilLitigationFlag.Y;
+				caseInit.evtComplexCivilFlagSpecified = true;
 			}
 			return caseInit;
 		}
@@ -292,6 +293,7 @@ namespace Benchmark.Integration.Push.UCR {
 						if (!string.IsNullOrWhiteSpace(caseUcrModel.StatusChangeReason)) {
 							if (Enum.TryParse(caseUcrModel.StatusChangeReason, out reasonForStatusChange)) {
 								caseReopen.evtReasonForStatusChange = reasonForStatusChange;
+								caseReopen.evtReasonForStatusChangeSpecified = true;
 								caseReopen.evtReasonForStatusChangeComment = caseUcrModel.StatusChangeComment;
 							}
 						}
@@ -324,6 +326,7 @@ namespace Benchmark.Integration.Push.UCR {
 				caseReclosure.evtComplexCivilFlag = caseUcrModel.ComplexCivilLitigation.Value
 					? ComplexCivilLitigationFlag.N
 					: ComplexCivilLitigationFlag.Y;
+				caseReclosure.evtComplexCivilFlagSpecified = true;
 			}
 			return caseReclosure;
 		}

@@ -412,6 +412,7 @@ namespace Benchmark.Integration.Push.UCR
                 if (statusType == CaseReopenStatus.REOPENINACTIVE && !string.IsNullOrWhiteSpace(caseUcrModel.StatusChangeReason) && Enum.TryParse<ReasonForStatusChange>(caseUcrModel.StatusChangeReason, out ReasonForStatusChange statusChangeReasonEnum))
                 {
                     caseReopen.evtReasonForStatusChange = statusChangeReasonEnum;
+                    caseReopen.evtReasonForStatusChangeSpecified = true;
                     caseReopen.evtReasonForStatusChangeComment = caseUcrModel.StatusChangeComment;
                 }
             }

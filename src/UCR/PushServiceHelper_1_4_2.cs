@@ -478,6 +478,7 @@ namespace Benchmark.Integration.Push.UCR
                     if (!string.IsNullOrWhiteSpace(caseUcrModel.StatusChangeReason) && Enum.TryParse(caseUcrModel.StatusChangeReason, out ReasonForStatusChange statusReasonEnum))
                     {
                         eventObject.evtReasonForStatusChange = statusReasonEnum;
+                        eventObject.evtReasonForStatusChangeSpecified = true;
                         if (new[] { ReasonForStatusChange.OTH, ReasonForStatusChange.OTHDISP }.Contains(statusReasonEnum))
                         {
                             eventObject.evtReasonForStatusChangeComment = caseUcrModel.StatusChangeComment;

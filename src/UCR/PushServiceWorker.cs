@@ -32,6 +32,7 @@ namespace Benchmark.Integration.Push.UCR
                     pushServiceHelper = new PushServiceHelper_1_4_2();
                     break;
                 default:
+                    pushServiceHelper = null;
                     WriteLog("UCR Schema Version: " + schemaVersion + " referenced in configuration is not supported by this service version.", EventLogEntryType.Information);
                     break;
             }
@@ -41,8 +42,8 @@ namespace Benchmark.Integration.Push.UCR
         {
             try
             {
-                GetPushServiceHelper();
                 data = new DataAccess.DataAccess();
+                GetPushServiceHelper();
 
                 WriteLog("Starting Process");
 
@@ -92,7 +93,7 @@ namespace Benchmark.Integration.Push.UCR
         private static void QueueNewItems(DataAccess.DataAccess data)
         {
             WriteLog("Queuing new UCR items...");
-            var result = data.QueueUcrItems();
+            data.QueueUcrItems();
             WriteLog("Queuing complete.");
         }
 

@@ -550,4 +550,937 @@ namespace Benchmark.Integration.Push.UCR_1_2_4
             }
         }
     }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.flcourts.org/jdms/ucr02/")]
+    public partial class CaseChange {
+        
+        private System.DateTime evtReportDateTimeField;
+        
+        private System.DateTime evtDateTimeField;
+        
+        private string evtUCNField;
+        
+        private CaseQualifier evtCaseQualifierField;
+        
+        private object[] itemsField;
+        
+        private ItemsChoiceType[] itemsElementNameField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime evtReportDateTime {
+            get {
+                return this.evtReportDateTimeField;
+            }
+            set {
+                this.evtReportDateTimeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime evtDateTime {
+            get {
+                return this.evtDateTimeField;
+            }
+            set {
+                this.evtDateTimeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string evtUCN {
+            get {
+                return this.evtUCNField;
+            }
+            set {
+                this.evtUCNField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public CaseQualifier evtCaseQualifier {
+            get {
+                return this.evtCaseQualifierField;
+            }
+            set {
+                this.evtCaseQualifierField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("evtCaseStatus", typeof(CaseStatus), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("evtCaseType", typeof(string), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("evtComplexCivilFlag", typeof(ComplexCivilLitigationFlag), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("evtDivisionalAssignment", typeof(string), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("evtPrimaryJudOfcAssigned", typeof(jofcName), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("evtReasonForStatusChange", typeof(ReasonForStatusChange), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("evtReasonForStatusChangeComment", typeof(string), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("evtSupportingJudOfcAssigned", typeof(jofcName), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("evtTeamAssignment", typeof(string), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemsElementName")]
+        public object[] Items {
+            get {
+                return this.itemsField;
+            }
+            set {
+                this.itemsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ItemsElementName")]
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public ItemsChoiceType[] ItemsElementName {
+            get {
+                return this.itemsElementNameField;
+            }
+            set {
+                this.itemsElementNameField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.flcourts.org/jdms/ucr02/")]
+    public partial class CaseReopen {
+        
+        private System.DateTime evtReportDateTimeField;
+        
+        private System.DateTime evtDateTimeField;
+        
+        private string evtUCNField;
+        
+        private CaseQualifier evtCaseQualifierField;
+        
+        private string evtCaseTypeField;
+        
+        private string evtReopenTypeField;
+        
+        private string evtDivisionalAssignmentField;
+        
+        private object itemField;
+        
+        private CaseReopenStatus evtCaseStatusField;
+        
+        private ReasonForStatusChange evtReasonForStatusChangeField;
+        
+        private bool evtReasonForStatusChangeFieldSpecified;
+        
+        private string evtReasonForStatusChangeCommentField;
+        
+        private ComplexCivilLitigationFlag evtComplexCivilFlagField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime evtReportDateTime {
+            get {
+                return this.evtReportDateTimeField;
+            }
+            set {
+                this.evtReportDateTimeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime evtDateTime {
+            get {
+                return this.evtDateTimeField;
+            }
+            set {
+                this.evtDateTimeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string evtUCN {
+            get {
+                return this.evtUCNField;
+            }
+            set {
+                this.evtUCNField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public CaseQualifier evtCaseQualifier {
+            get {
+                return this.evtCaseQualifierField;
+            }
+            set {
+                this.evtCaseQualifierField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string evtCaseType {
+            get {
+                return this.evtCaseTypeField;
+            }
+            set {
+                this.evtCaseTypeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string evtReopenType {
+            get {
+                return this.evtReopenTypeField;
+            }
+            set {
+                this.evtReopenTypeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string evtDivisionalAssignment {
+            get {
+                return this.evtDivisionalAssignmentField;
+            }
+            set {
+                this.evtDivisionalAssignmentField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("evtPrimaryJudOfcAssigned", typeof(jofcName), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("evtTeamAssignment", typeof(string), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public object Item {
+            get {
+                return this.itemField;
+            }
+            set {
+                this.itemField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public CaseReopenStatus evtCaseStatus {
+            get {
+                return this.evtCaseStatusField;
+            }
+            set {
+                this.evtCaseStatusField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ReasonForStatusChange evtReasonForStatusChange {
+            get {
+                return this.evtReasonForStatusChangeField;
+            }
+            set {
+                this.evtReasonForStatusChangeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool evtReasonForStatusChangeSpecified {
+            get {
+                return this.evtReasonForStatusChangeFieldSpecified;
+            }
+            set {
+                this.evtReasonForStatusChangeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string evtReasonForStatusChangeComment {
+            get {
+                return this.evtReasonForStatusChangeCommentField;
+            }
+            set {
+                this.evtReasonForStatusChangeCommentField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ComplexCivilLitigationFlag evtComplexCivilFlag {
+            get {
+                return this.evtComplexCivilFlagField;
+            }
+            set {
+                this.evtComplexCivilFlagField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.flcourts.org/jdms/ucr02/")]
+    public partial class CaseReclosure {
+        
+        private System.DateTime evtReportDateTimeField;
+        
+        private System.DateTime evtDateTimeField;
+        
+        private string evtUCNField;
+        
+        private CaseQualifier evtCaseQualifierField;
+        
+        private ComplexCivilLitigationFlag doesEventCloseCaseField;
+        
+        private string evtCaseTypeField;
+        
+        private string evtReopenTypeField;
+        
+        private string evtDivisionalAssignmentField;
+        
+        private object itemField;
+        
+        private ComplexCivilLitigationFlag evtComplexCivilFlagField;
+        
+        private bool evtComplexCivilFlagFieldSpecified;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime evtReportDateTime {
+            get {
+                return this.evtReportDateTimeField;
+            }
+            set {
+                this.evtReportDateTimeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime evtDateTime {
+            get {
+                return this.evtDateTimeField;
+            }
+            set {
+                this.evtDateTimeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string evtUCN {
+            get {
+                return this.evtUCNField;
+            }
+            set {
+                this.evtUCNField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public CaseQualifier evtCaseQualifier {
+            get {
+                return this.evtCaseQualifierField;
+            }
+            set {
+                this.evtCaseQualifierField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ComplexCivilLitigationFlag doesEventCloseCase {
+            get {
+                return this.doesEventCloseCaseField;
+            }
+            set {
+                this.doesEventCloseCaseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string evtCaseType {
+            get {
+                return this.evtCaseTypeField;
+            }
+            set {
+                this.evtCaseTypeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string evtReopenType {
+            get {
+                return this.evtReopenTypeField;
+            }
+            set {
+                this.evtReopenTypeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string evtDivisionalAssignment {
+            get {
+                return this.evtDivisionalAssignmentField;
+            }
+            set {
+                this.evtDivisionalAssignmentField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("evtPrimaryJudOfcAssigned", typeof(jofcName), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("evtTeamAssignment", typeof(string), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public object Item {
+            get {
+                return this.itemField;
+            }
+            set {
+                this.itemField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ComplexCivilLitigationFlag evtComplexCivilFlag {
+            get {
+                return this.evtComplexCivilFlagField;
+            }
+            set {
+                this.evtComplexCivilFlagField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool evtComplexCivilFlagSpecified {
+            get {
+                return this.evtComplexCivilFlagFieldSpecified;
+            }
+            set {
+                this.evtComplexCivilFlagFieldSpecified = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.flcourts.org/jdms/ucr02/")]
+    public partial class ClosureVacated {
+        
+        private System.DateTime evtReportDateTimeField;
+        
+        private System.DateTime evtDateTimeField;
+        
+        private string evtUCNField;
+        
+        private CaseQualifier evtCaseQualifierField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime evtReportDateTime {
+            get {
+                return this.evtReportDateTimeField;
+            }
+            set {
+                this.evtReportDateTimeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime evtDateTime {
+            get {
+                return this.evtDateTimeField;
+            }
+            set {
+                this.evtDateTimeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string evtUCN {
+            get {
+                return this.evtUCNField;
+            }
+            set {
+                this.evtUCNField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public CaseQualifier evtCaseQualifier {
+            get {
+                return this.evtCaseQualifierField;
+            }
+            set {
+                this.evtCaseQualifierField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.flcourts.org/jdms/ucr02/")]
+    public partial class ReclosureVacated {
+        
+        private System.DateTime evtReportDateTimeField;
+        
+        private System.DateTime evtDateTimeField;
+        
+        private string evtUCNField;
+        
+        private CaseQualifier evtCaseQualifierField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime evtReportDateTime {
+            get {
+                return this.evtReportDateTimeField;
+            }
+            set {
+                this.evtReportDateTimeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime evtDateTime {
+            get {
+                return this.evtDateTimeField;
+            }
+            set {
+                this.evtDateTimeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string evtUCN {
+            get {
+                return this.evtUCNField;
+            }
+            set {
+                this.evtUCNField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public CaseQualifier evtCaseQualifier {
+            get {
+                return this.evtCaseQualifierField;
+            }
+            set {
+                this.evtCaseQualifierField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.flcourts.org/jdms/ucr02/")]
+    public partial class UndoChange {
+        
+        private System.DateTime evtReportDateTimeField;
+        
+        private System.DateTime evtDateTimeField;
+        
+        private string evtUCNField;
+        
+        private CaseQualifier evtCaseQualifierField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime evtReportDateTime {
+            get {
+                return this.evtReportDateTimeField;
+            }
+            set {
+                this.evtReportDateTimeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime evtDateTime {
+            get {
+                return this.evtDateTimeField;
+            }
+            set {
+                this.evtDateTimeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string evtUCN {
+            get {
+                return this.evtUCNField;
+            }
+            set {
+                this.evtUCNField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public CaseQualifier evtCaseQualifier {
+            get {
+                return this.evtCaseQualifierField;
+            }
+            set {
+                this.evtCaseQualifierField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.flcourts.org/jdms/ucr02/")]
+    public partial class DeleteCase {
+        
+        private System.DateTime evtReportDateTimeField;
+        
+        private System.DateTime evtDateTimeField;
+        
+        private string evtUCNField;
+        
+        private CaseQualifier evtCaseQualifierField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime evtReportDateTime {
+            get {
+                return this.evtReportDateTimeField;
+            }
+            set {
+                this.evtReportDateTimeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime evtDateTime {
+            get {
+                return this.evtDateTimeField;
+            }
+            set {
+                this.evtDateTimeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string evtUCN {
+            get {
+                return this.evtUCNField;
+            }
+            set {
+                this.evtUCNField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public CaseQualifier evtCaseQualifier {
+            get {
+                return this.evtCaseQualifierField;
+            }
+            set {
+                this.evtCaseQualifierField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.flcourts.org/jdms/ucr02/")]
+    public partial class DeleteAllReopen {
+        
+        private System.DateTime evtReportDateTimeField;
+        
+        private System.DateTime evtDateTimeField;
+        
+        private string evtUCNField;
+        
+        private CaseQualifier evtCaseQualifierField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime evtReportDateTime {
+            get {
+                return this.evtReportDateTimeField;
+            }
+            set {
+                this.evtReportDateTimeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime evtDateTime {
+            get {
+                return this.evtDateTimeField;
+            }
+            set {
+                this.evtDateTimeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string evtUCN {
+            get {
+                return this.evtUCNField;
+            }
+            set {
+                this.evtUCNField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public CaseQualifier evtCaseQualifier {
+            get {
+                return this.evtCaseQualifierField;
+            }
+            set {
+                this.evtCaseQualifierField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.flcourts.org/jdms/ucr02/")]
+    public partial class CaseQualifier {
+        
+        private caseQualifierType caseQualifierTypeField;
+        
+        private string caseQualifierValueField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public caseQualifierType caseQualifierType {
+            get {
+                return this.caseQualifierTypeField;
+            }
+            set {
+                this.caseQualifierTypeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string caseQualifierValue {
+            get {
+                return this.caseQualifierValueField;
+            }
+            set {
+                this.caseQualifierValueField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.flcourts.org/jdms/ucr02/")]
+    public partial class jofcName {
+        
+        private jofcFirstName jofcFirstNameField;
+        
+        private object itemField;
+        
+        private jofcLastName jofcLastNameField;
+        
+        /// <remarks/>
+        public jofcFirstName jofcFirstName {
+            get {
+                return this.jofcFirstNameField;
+            }
+            set {
+                this.jofcFirstNameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("jofcMiddleName", typeof(jofcMiddleName))]
+        public object Item {
+            get {
+                return this.itemField;
+            }
+            set {
+                this.itemField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public jofcLastName jofcLastName {
+            get {
+                return this.jofcLastNameField;
+            }
+            set {
+                this.jofcLastNameField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.flcourts.org/jdms/ucr02/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.flcourts.org/jdms/ucr02/", IsNullable=false)]
+    public partial class jofcFirstName {
+        
+        private string valueField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.flcourts.org/jdms/ucr02/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.flcourts.org/jdms/ucr02/", IsNullable=false)]
+    public partial class jofcMiddleName {
+        
+        private string valueField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.flcourts.org/jdms/ucr02/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.flcourts.org/jdms/ucr02/", IsNullable=false)]
+    public partial class jofcLastName {
+        
+        private string valueField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.flcourts.org/jdms/ucr02/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.flcourts.org/jdms/ucr02/", IsNullable=false)]
+    public partial class pkgFromEntity {
+        
+        private string entityNameField;
+        
+        private string entitySystemField;
+        
+        private string entityReplyToField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string EntityName {
+            get {
+                return this.entityNameField;
+            }
+            set {
+                this.entityNameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string EntitySystem {
+            get {
+                return this.entitySystemField;
+            }
+            set {
+                this.entitySystemField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string EntityReplyTo {
+            get {
+                return this.entityReplyToField;
+            }
+            set {
+                this.entityReplyToField = value;
+            }
+        }
+    }
 }

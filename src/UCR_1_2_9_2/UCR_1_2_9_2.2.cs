@@ -201,4 +201,86 @@ namespace Benchmark.Integration.Push.UCR_1_2_9_2
         TRIAL,
         OTHPROC,
     }
+
+    [Serializable]
+    [GeneratedCode("xsd", "4.8.3928.0")]
+    [XmlType(Namespace = "http://www.flcourts.org/jdms/ucr02/")]
+    public enum ProceedingUCRCode
+    {
+        H00001,
+        H00002,
+        H00003,
+        H00004,
+        H00005,
+        H00006,
+        H00007,
+        H00008,
+        H00009,
+        H00010,
+        H00011,
+        H00012,
+        T00001,
+        T00002,
+    }
+
+    [Serializable]
+    [GeneratedCode("xsd", "4.8.3928.0")]
+    [XmlType(Namespace = "http://www.flcourts.org/jdms/ucr02/")]
+    public enum ReasonForStatusChange
+    {
+        BKST,
+        BKSTLFT,
+        CPRC,
+        CPCSDISP,
+        BWAP,
+        BWAPDISP,
+        AP,
+        APDISP,
+        DOJAG,
+        DOJAGDISP,
+        MED,
+        MEDDISP,
+        OTH,
+        OTHDISP,
+        ABT,
+        ABTDISP,
+        SJT,
+        SJTDISP,
+        ARB,
+        ARBDISP,
+        ADR,
+        ADRDISP,
+        RVW,
+        RVWDISP,
+        JUVSUB,
+        JUVSUBDISP,
+        JUVDC,
+        JUVDCDISP,
+        JUVPPD,
+        JUVPPDDISP,
+        JUVPAD,
+        JUVPADDISP,
+        JUVWPD,
+        JUVWPDDISP,
+        JUVPTD,
+        JUVPTDDISP,
+    }
+
+    [Serializable]
+    [GeneratedCode("xsd", "4.8.3928.0")]
+    [XmlType(Namespace = "http://www.flcourts.org/jdms/ucr02/")]
+    public enum caseQualifierType
+    {
+        PARCEL,
+        RPTCAT,
+
+        [XmlEnum("JUV-DEL")]
+        JUVDEL,
+
+        [XmlEnum("JUV-DEP")]
+        JUVDEP,
+
+        [XmlEnum("CR-DEF")]
+        CRDEF,
+    }
 }

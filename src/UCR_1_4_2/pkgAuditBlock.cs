@@ -1,0 +1,24 @@
+namespace Benchmark.Integration.Push.UCR_1_4_2 {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.flcourts.org/jdms/ucr02/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.flcourts.org/jdms/ucr02/", IsNullable=false)]
+    public class pkgAuditBlock {
+        
+        private pkgOrigination pkgOriginationField;
+        
+        public pkgOrigination pkgOrigination {
+            get {
+                return this.pkgOriginationField;
+            }
+            set {
+                this.pkgOriginationField = value;
+            }
+        }
+    }
+}
