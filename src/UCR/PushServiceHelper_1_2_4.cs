@@ -114,11 +114,13 @@ namespace Benchmark.Integration.Push.UCR {
 
 		private List<object> GetUcrEventObjectList(PushModel pushModel) {
 			var eventList = new List<object>();
-			// One event object is built per UCR item, in the same order. Any exception from a
-			// mapper ends the whole list.
+			// One event object is built per UCR item of a known type, in the same order. Any
+			// exception from a mapper ends the whole list.
 			foreach (var caseUcrModel in pushModel.UcrItems) {
 				var ucrEventObject = GetUcrEventObjectFromCaseUcrModel(caseUcrModel);
-				eventList.Add(ucrEventObject);
+				if (ucrEventObject != null) {
+					eventList.Add(ucrEventObject);
+				}
 			}
 			return eventList;
 		}
@@ -126,7 +128,7 @@ namespace Benchmark.Integration.Push.UCR {
 		public object GetUcrEventObjectFromCaseUcrModel(CaseUcrModel caseUcrModel) {
 			object ucrEventObject = null;
 			// EventType is an int cast to the enum. A value with no matching case returns null,
-			// and the caller still adds that null to the event list.
+			// and the caller leaves that null out of the event list.
 			switch ((UcrEventType) caseUcrModel.EventType) {
 				case UcrEventType.Initiation:
 					ucrEventObject = GetCaseInitFromCaseUcrModel(caseUcrModel);
@@ -169,8 +171,8 @@ namespace Benchmark.Integration.Push.UCR {
 				evtDateTime = caseUcrModel.EventDate.GetValueOrDefault(),
 				evtUCN = caseUcrModel.UCN,
 				evtComplexCivilFlag = caseUcrModel.ComplexCivilLitigation == true
-					? ComplexCivilLitigationFlag.N
-					: ComplexCivilLitigationFlag.Y,
+					? ComplexCivilLitigationFlag.Y
+					: ComplexCivilLitigationFlag.N,
 				evtCaseType = caseUcrModel.CaseType,
 				evtDivisionalAssignment = caseUcrModel.Division,
 				Item = jofcName,
@@ -201,8 +203,8 @@ namespace Benchmark.Integration.Push.UCR {
 			}
 			if (caseUcrModel.ComplexCivilLitigation != null) {
 				caseInit.evtComplexCivilFlag = caseUcrModel.ComplexCivilLitigation.Value
-					? ComplexCivilLitigationFlag.N
-					: ComplexCivilLitigationFlag.Y;
+					? ComplexCivilLitigationFlag.Y
+					: ComplexCivilLitigationFlag.N;
 				caseInit.evtComplexCivilFlagSpecified = true;
 			}
 			return caseInit;
@@ -254,8 +256,8 @@ namespace Benchmark.Integration.Push.UCR {
 			// instead of defaulting it.
 			if (caseUcrModel.ComplexCivilLitigation != null) {
 				eventObjectDataCouple.Add(caseUcrModel.ComplexCivilLitigation.Value
-					? ComplexCivilLitigationFlag.N
-					: ComplexCivilLitigationFlag.Y);
+					? ComplexCivilLitigationFlag.Y
+					: ComplexCivilLitigationFlag.N);
 				eventObjectDataName.Add(ItemsChoiceType.evtComplexCivilFlag);
 			}
 			if (jofcName != null) {
@@ -278,7 +280,7 @@ namespace Benchmark.Integration.Push.UCR {
 				Item = jofcName,
 				evtReopenType = caseUcrModel.ReopenType,
 				evtComplexCivilFlag =
-						caseUcrModel.ComplexCivilLitigation == true ? ComplexCivilLitigationFlag.N : ComplexCivilLitigationFlag.Y,
+						caseUcrModel.ComplexCivilLitigation == true ? ComplexCivilLitigationFlag.Y : ComplexCivilLitigationFlag.N,
 				evtCaseQualifier = GetCaseQualifierFromCaseUcrModel(caseUcrModel)
 			};
 			if (!string.IsNullOrWhiteSpace(caseUcrModel.CaseStatus)) {
@@ -324,8 +326,8 @@ namespace Benchmark.Integration.Push.UCR {
 			}
 			if (caseUcrModel.ComplexCivilLitigation != null) {
 				caseReclosure.evtComplexCivilFlag = caseUcrModel.ComplexCivilLitigation.Value
-					? ComplexCivilLitigationFlag.N
-					: ComplexCivilLitigationFlag.Y;
+					? ComplexCivilLitigationFlag.Y
+					: ComplexCivilLitigationFlag.N;
 				caseReclosure.evtComplexCivilFlagSpecified = true;
 			}
 			return caseReclosure;

@@ -25,9 +25,9 @@ namespace Benchmark.Integration.Push.UCR
         }
 
         /// <summary>
-        /// This builds one pkgUCR02 per UcrItems entry and keeps the source order. Each package
-        /// gets a fresh UUID and carries exactly one event, and its report period runs from
-        /// fromDate through toDate. An empty UcrItems list returns an empty list.
+        /// This builds one pkgUCR02 per UcrItems entry with an event and keeps the source order.
+        /// Each package gets a fresh UUID and carries exactly one event, and its report period runs
+        /// from fromDate through toDate. An empty UcrItems list returns an empty list.
         /// </summary>
         public List<object> GetUcrPackagesToSendFromPushModel(PushModel pushModel, DateTime fromDate, DateTime toDate, string username, string helpEmail)
         {
@@ -134,7 +134,10 @@ namespace Benchmark.Integration.Push.UCR
             foreach (var caseUcrModel in pushModel.UcrItems)
             {
                 var ucrEventObject = this.GetUcrEventObjectFromCaseUcrModel(caseUcrModel);
-                ucrEventObjectList.Add(ucrEventObject);
+                if (ucrEventObject != null)
+                {
+                    ucrEventObjectList.Add(ucrEventObject);
+                }
             }
             return ucrEventObjectList;
         }
@@ -485,10 +488,9 @@ namespace Benchmark.Integration.Push.UCR
 
         private static UndoEvent GetUndoChangeFromCaseUcrModel(CaseUcrModel caseUcrModel)
         {
-            // The TryParse result is ignored and the match is case-insensitive. When UndoEventType
-            // is null or unknown, evtType keeps the enum's default value (underlying 0) rather
-            // than failing.
-            Enum.TryParse<EventType>(caseUcrModel.UndoEventType, true, out var eventType);
+            // The match is case-insensitive. When UndoEventType is null or unknown, the parse
+            // throws and the item fails.
+            var eventType = (EventType)Enum.Parse(typeof(EventType), caseUcrModel.UndoEventType, true);
             var undoEvent = new UndoEvent
             {
                 evtType = eventType,

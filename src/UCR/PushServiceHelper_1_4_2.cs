@@ -152,12 +152,15 @@ namespace Benchmark.Integration.Push.UCR
         private List<object> GetUcrEventObjectList(PushModel pushModel)
         {
             List<object> eventObjectList = new List<object>();
-            // The items are kept in input order, one per model, including the nulls from unmatched
-            // event types. Each of those nulls still gets its own package.
+            // The items are kept in input order, one per model. A null from an unmatched event type
+            // is left out, so it gets no package.
             foreach (var caseUcrModel in pushModel.UcrItems)
             {
                 object eventObject = this.GetUcrEventObjectFromCaseUcrModel(caseUcrModel);
-                eventObjectList.Add(eventObject);
+                if (eventObject != null)
+                {
+                    eventObjectList.Add(eventObject);
+                }
             }
             return eventObjectList;
         }
@@ -588,10 +591,9 @@ namespace Benchmark.Integration.Push.UCR
         {
 
 
-            // The result of TryParse is ignored and the match is case-insensitive. An unrecognized
-            // or empty UndoEventType leaves eventType at default(EventType), and that value is
-            // serialized.
-            Enum.TryParse(caseUcrModel.UndoEventType, true, out EventType eventType);
+            // The match is case-insensitive. An unrecognized or empty UndoEventType throws, and the
+            // item fails with that error.
+            EventType eventType = (EventType)Enum.Parse(typeof(EventType), caseUcrModel.UndoEventType, true);
 
             UndoEvent undoEvent = new UndoEvent
             {

@@ -146,6 +146,22 @@ namespace Benchmark.Integration.Push.UCR.Tests
         }
 
         [Theory]
+        [InlineData("1.2.4")]
+        [InlineData("1.2.9.2")]
+        [InlineData("1.4.2")]
+        public void ComplexCivilFlagIsYesOnlyForAComplexCase(string version)
+        {
+            for (short type = 1; type <= (short)UcrEventType.Reclosure; type++)
+            {
+                var item = Item(type);
+                item.ComplexCivilLitigation = true;
+                Assert.Equal("Y", (string)EventOf(version, item).Element("evtComplexCivilFlag"));
+                item.ComplexCivilLitigation = false;
+                Assert.Equal("N", (string)EventOf(version, item).Element("evtComplexCivilFlag"));
+            }
+        }
+
+        [Theory]
         [InlineData("1.2.9.2")]
         [InlineData("1.4.2")]
         public void CaseCharacteristicNamesParseIncludingTheNumberedOne(string version)
