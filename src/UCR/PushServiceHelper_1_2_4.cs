@@ -31,8 +31,8 @@ namespace Benchmark.Integration.Push.UCR {
 		}
 
 		/// <summary>
-		/// Each event becomes its own package with a fresh UUID, so a model with three items yields
-		/// three packages. An empty model yields an empty list, never null.
+		/// Each event becomes its own package with a fresh UUID, so a model with three items of
+		/// known event types yields three packages. An empty model yields an empty list, never null.
 		/// </summary>
 		public List<object> GetUcrPackagesToSendFromPushModel(PushModel pushModel
 																													, DateTime fromDate
