@@ -68,7 +68,6 @@ namespace Benchmark.Integration.Push.UCR
                     {
                         ucr02DataSpecID = "5943118A-7806-49F7-B70B-0D6337F80A40",
                         ucr02SchemaID = "DCF92BED-9959-485F-86DC-777FB2BF1D10",
-#pragma warning disable 0618
                         ucr02DataBlock = new eventData
                         {
                             reportPeriodFrom = fromDate,
@@ -76,7 +75,6 @@ namespace Benchmark.Integration.Push.UCR
                             Items = new object[] { ucrObjectItem }
                         }
                     };
-#pragma warning restore 0618
 
 
                     // pkg
@@ -124,7 +122,6 @@ namespace Benchmark.Integration.Push.UCR
                 {
                     ucr02DataSpecID = "5943118A-7806-49F7-B70B-0D6337F80A40",
                     ucr02SchemaID = "DCF92BED-9959-485F-86DC-777FB2BF1D10",
-#pragma warning disable 0618
                     ucr02DataBlock = new eventData
                     {
                         reportPeriodFrom = fromDate,
@@ -132,7 +129,6 @@ namespace Benchmark.Integration.Push.UCR
                         Items = new object[] { eventObject }
                     }
                 };
-#pragma warning restore 0618
 
                 // pkg
                 pkg = new pkgUCR02
@@ -227,7 +223,7 @@ namespace Benchmark.Integration.Push.UCR
         /// <returns></returns>
         private static CaseInit GetCaseInitFromCaseUcrModel(CaseUcrModel caseUcrModel)
         {
-            jofcName jofcsupportingJudOfcName = GetJudgeNameFromCaseUcrModel(caseUcrModel);
+            jofcName primaryJudOfcName = GetJudgeNameFromCaseUcrModel(caseUcrModel);
             jofcName supportingJudOfcName = GetSJONameFromCaseUcrModel(caseUcrModel);
 
             CaseInit caseInit = new CaseInit
@@ -236,7 +232,7 @@ namespace Benchmark.Integration.Push.UCR
                 evtDateTime = caseUcrModel.EventDate.GetValueOrDefault(),
                 evtUCN = caseUcrModel.UCN,
                 evtDivisionalAssignment = caseUcrModel.Division,
-                Item = jofcsupportingJudOfcName,
+                Item = primaryJudOfcName,
                 evtCaseStatus = (CaseFilingStatus)Enum.Parse(typeof(CaseFilingStatus), caseUcrModel.CaseStatus),
                 evtCaseStatusSpecified = true,
                 evtCaseQualifier = GetCaseQualifierFromCaseUcrModel(caseUcrModel),
@@ -298,7 +294,7 @@ namespace Benchmark.Integration.Push.UCR
         /// <returns></returns>
         private static CaseClosure GetCaseClosureFromCaseUcrModel(CaseUcrModel caseUcrModel)
         {
-            jofcName jofcNameObject = GetJudgeNameFromCaseUcrModel(caseUcrModel);
+            jofcName primaryJudOfcName = GetJudgeNameFromCaseUcrModel(caseUcrModel);
 
             // Only the exact string "N" gives N. Null, blank, lowercase "n" and any other text all
             // report the closure as closing the case.
@@ -329,9 +325,9 @@ namespace Benchmark.Integration.Push.UCR
                 caseClosure.evtDivisionalAssignment = caseUcrModel.Division;
             }
 
-            if (jofcNameObject != null)
+            if (primaryJudOfcName != null)
             {
-                caseClosure.Item = jofcNameObject;
+                caseClosure.Item = primaryJudOfcName;
             }
             if (caseUcrModel.ComplexCivilLitigation != null)
             {
@@ -350,7 +346,7 @@ namespace Benchmark.Integration.Push.UCR
         /// <returns></returns>
         private static CaseChange GetCaseChangeFromCaseUcrModel(CaseUcrModel caseUcrModel)
         {
-            jofcName jofcsupportingJudOfcName = GetJudgeNameFromCaseUcrModel(caseUcrModel);
+            jofcName primaryJudOfcName = GetJudgeNameFromCaseUcrModel(caseUcrModel);
             jofcName supportingJudOfcName = GetSJONameFromCaseUcrModel(caseUcrModel);
 
             CaseChange eventObject = new CaseChange
@@ -415,9 +411,9 @@ namespace Benchmark.Integration.Push.UCR
 
 
             // The primary judge is written before the supporting officer, in that element order.
-            if (jofcsupportingJudOfcName != null)
+            if (primaryJudOfcName != null)
             {
-                items.Add(jofcsupportingJudOfcName);
+                items.Add(primaryJudOfcName);
                 itemsChoiceTypeList.Add(ItemsChoiceType.evtPrimaryJudOfcAssigned);
             }
 
@@ -449,7 +445,7 @@ namespace Benchmark.Integration.Push.UCR
         /// <returns></returns>
         private static CaseReopen GetCaseReopenFromCaseUcrModel(CaseUcrModel caseUcrModel)
         {
-            jofcName jofcsupportingJudOfcName = GetJudgeNameFromCaseUcrModel(caseUcrModel);
+            jofcName primaryJudOfcName = GetJudgeNameFromCaseUcrModel(caseUcrModel);
             jofcName supportingJudOfcName = GetSJONameFromCaseUcrModel(caseUcrModel);
 
             CaseReopen eventObject = new CaseReopen
@@ -458,7 +454,7 @@ namespace Benchmark.Integration.Push.UCR
                 evtDateTime = caseUcrModel.EventDate.GetValueOrDefault(),
                 evtUCN = caseUcrModel.UCN,
                 evtDivisionalAssignment = caseUcrModel.Division,
-                Item = jofcsupportingJudOfcName,
+                Item = primaryJudOfcName,
                 evtReopenType = caseUcrModel.ReopenType,
                 evtCaseQualifier = GetCaseQualifierFromCaseUcrModel(caseUcrModel),
                 evtCaseCharacteristic = GetCaseCharacteristicForCaseUcrModel(caseUcrModel),
@@ -506,7 +502,7 @@ namespace Benchmark.Integration.Push.UCR
         /// <returns></returns>
         private static CaseReclosure GetCaseReclosureFromCaseUcrModel(CaseUcrModel caseUcrModel)
         {
-            jofcName jofcsupportingJudOfcName = GetJudgeNameFromCaseUcrModel(caseUcrModel);
+            jofcName primaryJudOfcName = GetJudgeNameFromCaseUcrModel(caseUcrModel);
             jofcName supportingJudOfcName = GetSJONameFromCaseUcrModel(caseUcrModel);
             CaseReclosure caseReclosure = new CaseReclosure
             {
@@ -530,9 +526,9 @@ namespace Benchmark.Integration.Push.UCR
                 caseReclosure.evtDivisionalAssignment = caseUcrModel.Division;
             }
 
-            if (jofcsupportingJudOfcName != null)
+            if (primaryJudOfcName != null)
             {
-                caseReclosure.Item = jofcsupportingJudOfcName;
+                caseReclosure.Item = primaryJudOfcName;
             }
 
             if (caseUcrModel.ComplexCivilLitigation != null)
@@ -716,7 +712,7 @@ namespace Benchmark.Integration.Push.UCR
                 // element is never empty. Every other event type returns null here, and the
                 // callers leave the judge element out. A first, middle or suffix name given
                 // without a last name is ignored on every path.
-                if (caseUcrModel.EventType == 1)
+                if (caseUcrModel.EventType == (int)UcrEventType.Initiation)
                 {
                     jofcName = new jofcName
                     {
@@ -781,14 +777,12 @@ namespace Benchmark.Integration.Push.UCR
             {
                 caseQualifier = new CaseQualifier
                 {
-#pragma warning disable CS0618 // Type or member is obsolete
                     caseQualifierType = (caseQualifierType)Enum.Parse(typeof(caseQualifierType), caseUcrModel.CaseQualifierType)
                 };
                 if (!string.IsNullOrWhiteSpace(caseUcrModel.CaseQualifierValue))
                 {
                     caseQualifier.caseQualifierValue = caseUcrModel.CaseQualifierValue;
                 }
-#pragma warning restore CS0618 // Type or member is obsolete
             }
             return caseQualifier;
         }
