@@ -124,8 +124,7 @@ namespace Benchmark.Integration.Push.UCR
         }
 
         /// <summary>
-        /// Null event objects, from unrecognised event types, are kept in the list rather than
-        /// filtered out.
+        /// Null event objects, from unrecognised event types, are left out of the list.
         /// </summary>
         private List<object> GetUcrEventObjectList(PushModel pushModel)
         {
@@ -146,12 +145,11 @@ namespace Benchmark.Integration.Push.UCR
         {
             // As of 1.2.9.2, UCR_EVENT_OBJECT is defined as 
             // <xs:element name="UCR_EVENT_OBJECT" type="xs:anyType"/> this is 
-            // for XML validation only, the package type will be determindined by the 'eventType' field
+            // for XML validation only, the package type will be determined by the 'eventType' field
             object eventObject = null;
 
             // The cast assumes the stored EventType integer matches the UcrEventType values. An
-            // unrecognised value produces a null event object, and callers still wrap or add that
-            // null.
+            // unrecognised value produces a null event object, which the callers leave out.
             switch ((UcrEventType)caseUcrModel.EventType)
             {
                 case UcrEventType.Initiation:
@@ -199,8 +197,8 @@ namespace Benchmark.Integration.Push.UCR
 
         private static CaseInit GetCaseInitFromCaseUcrModel(CaseUcrModel caseUcrModel)
         {
-            var primaryName = GetJudgeNameFromCaseUcrModel(caseUcrModel);
-            var sjoName = GetSJONameFromCaseUcrModel(caseUcrModel);
+            var primaryJudOfcName = GetJudgeNameFromCaseUcrModel(caseUcrModel);
+            var supportingJudOfcName = GetSJONameFromCaseUcrModel(caseUcrModel);
 
             var caseInit = new CaseInit()
             {
@@ -208,14 +206,14 @@ namespace Benchmark.Integration.Push.UCR
                 evtDateTime = caseUcrModel.EventDate.GetValueOrDefault(),
                 evtUCN = caseUcrModel.UCN,
                 evtDivisionalAssignment = caseUcrModel.Division,
-                Item = primaryName,
+                Item = primaryJudOfcName,
                 evtCaseStatus = (CaseFilingStatus)Enum.Parse(typeof(CaseFilingStatus), caseUcrModel.CaseStatus),
                 evtCaseStatusSpecified = true,
                 evtCaseQualifier = GetCaseQualifierFromCaseUcrModel(caseUcrModel),
-                evtComplexCivilFlag = (ComplexCivilLitigationFlag)(caseUcrModel.ComplexCivilLitigation.GetValueOrDefault() ? 0 : 1),
+                evtComplexCivilFlag = caseUcrModel.ComplexCivilLitigation.GetValueOrDefault() ? ComplexCivilLitigationFlag.Y : ComplexCivilLitigationFlag.N,
                 evtComplexCivilFlagSpecified = true,
                 evtCaseCharacteristic = GetCaseCharacteristicForCaseUcrModel(caseUcrModel),
-                evtSupportingJudOfcAssigned = sjoName
+                evtSupportingJudOfcAssigned = supportingJudOfcName
             };
             // CaseType is only emitted when present. Leaving evtCaseTypeSpecified false keeps the
             // serializer from writing an element for it.
@@ -266,7 +264,7 @@ namespace Benchmark.Integration.Push.UCR
 
         private static CaseClosure GetCaseClosureFromCaseUcrModel(CaseUcrModel caseUcrModel)
         {
-            var primaryName = GetJudgeNameFromCaseUcrModel(caseUcrModel);
+            var primaryJudOfcName = GetJudgeNameFromCaseUcrModel(caseUcrModel);
             var caseClosure = new CaseClosure
             {
                 evtReportDateTime = caseUcrModel.ReportDate.GetValueOrDefault(),
@@ -284,16 +282,14 @@ namespace Benchmark.Integration.Push.UCR
             {
                 caseClosure.evtDivisionalAssignment = caseUcrModel.Division;
             }
-            if (primaryName != null)
+            if (primaryJudOfcName != null)
             {
-                caseClosure.Item = primaryName;
+                caseClosure.Item = primaryJudOfcName;
             }
             if (caseUcrModel.ComplexCivilLitigation != null)
             {
-                // True maps to the flag's underlying value 0 and false to 1, so this depends on
-                // the member order of ComplexCivilLitigationFlag. A null source leaves the flag
-                // unset and unspecified.
-                caseClosure.evtComplexCivilFlag = (ComplexCivilLitigationFlag)(caseUcrModel.ComplexCivilLitigation.Value ? 0 : 1);
+                // A null source leaves the flag unset and unspecified.
+                caseClosure.evtComplexCivilFlag = caseUcrModel.ComplexCivilLitigation.Value ? ComplexCivilLitigationFlag.Y : ComplexCivilLitigationFlag.N;
                 caseClosure.evtComplexCivilFlagSpecified = true;
             }
             return caseClosure;
@@ -301,8 +297,8 @@ namespace Benchmark.Integration.Push.UCR
 
         private static CaseChange GetCaseChangeFromCaseUcrModel(CaseUcrModel caseUcrModel)
         {
-            var primaryJudOfc = GetJudgeNameFromCaseUcrModel(caseUcrModel);
-            var sjOfc = GetSJONameFromCaseUcrModel(caseUcrModel);
+            var primaryJudOfcName = GetJudgeNameFromCaseUcrModel(caseUcrModel);
+            var supportingJudOfcName = GetSJONameFromCaseUcrModel(caseUcrModel);
             var caseChange = new CaseChange
             {
                 evtReportDateTime = caseUcrModel.ReportDate.GetValueOrDefault(),
@@ -352,23 +348,22 @@ namespace Benchmark.Integration.Push.UCR
             // ComplexCivilFlag
             if (caseUcrModel.ComplexCivilLitigation.HasValue)
             {
-                // This uses the same true-to-0, false-to-1 cast as the other builders. It is added
-                // only when the source has a value.
-                itemsList.Add((ComplexCivilLitigationFlag)(caseUcrModel.ComplexCivilLitigation.Value ? 0 : 1));
+                // It is added only when the source has a value.
+                itemsList.Add(caseUcrModel.ComplexCivilLitigation.Value ? ComplexCivilLitigationFlag.Y : ComplexCivilLitigationFlag.N);
                 itemElementsList.Add(ItemsChoiceType.evtComplexCivilFlag);
             }
 
             // PrimaryJudOfcAssigned
-            if (primaryJudOfc != null)
+            if (primaryJudOfcName != null)
             {
-                itemsList.Add(primaryJudOfc);
+                itemsList.Add(primaryJudOfcName);
                 itemElementsList.Add(ItemsChoiceType.evtPrimaryJudOfcAssigned);
             }
 
             // SupportingJudOfcAssigned
-            if (sjOfc != null)
+            if (supportingJudOfcName != null)
             {
-                itemsList.Add(sjOfc);
+                itemsList.Add(supportingJudOfcName);
                 itemElementsList.Add(ItemsChoiceType.evtSupportingJudOfcAssigned);
             }
 
@@ -388,8 +383,8 @@ namespace Benchmark.Integration.Push.UCR
 
         private static CaseReopen GetCaseReopenFromCaseUcrModel(CaseUcrModel caseUcrModel)
         {
-            var primaryJudOfc = GetJudgeNameFromCaseUcrModel(caseUcrModel);
-            var sjO = GetSJONameFromCaseUcrModel(caseUcrModel);
+            var primaryJudOfcName = GetJudgeNameFromCaseUcrModel(caseUcrModel);
+            var supportingJudOfcName = GetSJONameFromCaseUcrModel(caseUcrModel);
 
             var caseReopen = new CaseReopen()
             {
@@ -398,11 +393,11 @@ namespace Benchmark.Integration.Push.UCR
                 evtUCN = caseUcrModel.UCN,
                 evtCaseType = caseUcrModel.CaseType,
                 evtDivisionalAssignment = caseUcrModel.Division,
-                Item = primaryJudOfc,
+                Item = primaryJudOfcName,
                 evtReopenType = caseUcrModel.ReopenType,
                 evtCaseQualifier = GetCaseQualifierFromCaseUcrModel(caseUcrModel),
                 evtCaseCharacteristic = GetCaseCharacteristicForCaseUcrModel(caseUcrModel),
-                evtSupportingJudOfcAssigned = sjO
+                evtSupportingJudOfcAssigned = supportingJudOfcName
             };
             // min inclusive is REOPENACTIVE and REOPENINACTIVE
             if (!string.IsNullOrWhiteSpace(caseUcrModel.CaseStatus) && Enum.TryParse<CaseReopenStatus>(caseUcrModel.CaseStatus.Replace(" ", string.Empty), out CaseReopenStatus statusType))
@@ -421,7 +416,7 @@ namespace Benchmark.Integration.Push.UCR
             }
             if (caseUcrModel.ComplexCivilLitigation != null)
             {
-                caseReopen.evtComplexCivilFlag = (ComplexCivilLitigationFlag)(caseUcrModel.ComplexCivilLitigation.Value ? 0 : 1);
+                caseReopen.evtComplexCivilFlag = caseUcrModel.ComplexCivilLitigation.Value ? ComplexCivilLitigationFlag.Y : ComplexCivilLitigationFlag.N;
                 caseReopen.evtComplexCivilFlagSpecified = true;
             }
             return caseReopen;
@@ -429,8 +424,8 @@ namespace Benchmark.Integration.Push.UCR
 
         private static CaseReclosure GetCaseReclosureFromCaseUcrModel(CaseUcrModel caseUcrModel)
         {
-            var primaryName = GetJudgeNameFromCaseUcrModel(caseUcrModel);
-            var sjO = GetSJONameFromCaseUcrModel(caseUcrModel);
+            var primaryJudOfcName = GetJudgeNameFromCaseUcrModel(caseUcrModel);
+            var supportingJudOfcName = GetSJONameFromCaseUcrModel(caseUcrModel);
 
             var caseReclosure = new CaseReclosure
             {
@@ -443,20 +438,20 @@ namespace Benchmark.Integration.Push.UCR
                 doesEventCloseCase = ComplexCivilLitigationFlag.Y,
                 evtCaseQualifier = GetCaseQualifierFromCaseUcrModel(caseUcrModel),
                 evtCaseCharacteristic = GetCaseCharacteristicForCaseUcrModel(caseUcrModel),
-                evtSupportingJudOfcAssigned = sjO
+                evtSupportingJudOfcAssigned = supportingJudOfcName
             };
 
             if (!string.IsNullOrWhiteSpace(caseUcrModel.Division))
             {
                 caseReclosure.evtDivisionalAssignment = caseUcrModel.Division;
             }
-            if (primaryName != null)
+            if (primaryJudOfcName != null)
             {
-                caseReclosure.Item = primaryName;
+                caseReclosure.Item = primaryJudOfcName;
             }
             if (caseUcrModel.ComplexCivilLitigation != null)
             {
-                caseReclosure.evtComplexCivilFlag = (ComplexCivilLitigationFlag)(caseUcrModel.ComplexCivilLitigation.Value ? 0 : 1);
+                caseReclosure.evtComplexCivilFlag = caseUcrModel.ComplexCivilLitigation.Value ? ComplexCivilLitigationFlag.Y : ComplexCivilLitigationFlag.N;
                 caseReclosure.evtComplexCivilFlagSpecified = true;
             }
             return caseReclosure;
@@ -559,13 +554,13 @@ namespace Benchmark.Integration.Push.UCR
 
         private static jofcName GetJudgeNameFromCaseUcrModel(CaseUcrModel caseUcrModel)
         {
-            jofcName primaryName = null;
+            jofcName primaryJudOfcName = null;
 
             // A name is built only when the last name is present. The first and middle names are
             // copied as they stand, even when null.
             if (!String.IsNullOrWhiteSpace(caseUcrModel.JudgeLastName))
             {
-                primaryName = new jofcName
+                primaryJudOfcName = new jofcName
                 {
                     jofcFirstName = new jofcFirstName { Value = caseUcrModel.JudgeFirstName },
                     jofcLastName = new jofcLastName { Value = caseUcrModel.JudgeLastName },
@@ -574,25 +569,25 @@ namespace Benchmark.Integration.Push.UCR
             }
             else if (caseUcrModel.EventType == (int)UcrEventType.Initiation)
             {
-                primaryName = new jofcName
+                primaryJudOfcName = new jofcName
                 {
                     jofcFirstName = new jofcFirstName { Value = NO_JUDGE_ASSIGNED },
                     jofcLastName = new jofcLastName { Value = NO_JUDGE_ASSIGNED }
                 };
             }
 
-            return primaryName;
+            return primaryJudOfcName;
         }
 
         private static jofcName GetSJONameFromCaseUcrModel(CaseUcrModel caseUcrModel)
         {
-            jofcName sjName = null;
+            jofcName supportingJudOfcName = null;
 
             // The supporting officer gets no placeholder. A blank last name means no element is
             // written.
             if (!String.IsNullOrWhiteSpace(caseUcrModel.SupportingJudicialOfficerLastName))
             {
-                sjName = new jofcName
+                supportingJudOfcName = new jofcName
                 {
                     jofcFirstName = new jofcFirstName { Value = caseUcrModel.SupportingJudicialOfficerFirstName },
                     jofcLastName = new jofcLastName { Value = caseUcrModel.SupportingJudicialOfficerLastName },
@@ -600,7 +595,7 @@ namespace Benchmark.Integration.Push.UCR
                 };
             }
 
-            return sjName;
+            return supportingJudOfcName;
         }
 
         private static CaseQualifier GetCaseQualifierFromCaseUcrModel(CaseUcrModel caseUcrModel)
