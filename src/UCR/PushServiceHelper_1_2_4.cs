@@ -43,7 +43,7 @@ namespace Benchmark.Integration.Push.UCR {
 			var ucrEventList = GetUcrEventObjectList(pushModel);
 			if (ucrEventList.Count > 0) {
 				foreach (var ucrEventObject in ucrEventList) {
-					var t = new pkgUCR02 {
+					var ucrPackage = new pkgUCR02 {
 						pkgAuditBlock = new pkgAuditBlock {
 							pkgOrigination = new pkgOrigination {
 								pkgUUID = Guid.NewGuid().ToString(),
@@ -65,7 +65,7 @@ namespace Benchmark.Integration.Push.UCR {
 							}
 						}
 					};
-					ucrPackages.Add(t);
+					ucrPackages.Add(ucrPackage);
 				}
 			}
 			return ucrPackages;
@@ -81,7 +81,7 @@ namespace Benchmark.Integration.Push.UCR {
 																										, string helpEmail) {
 			object ucrPackage = null;
 			if (eventObject != null) {
-				var t = new pkgUCR02 {
+				ucrPackage = new pkgUCR02 {
 					pkgAuditBlock = new pkgAuditBlock {
 						pkgOrigination = new pkgOrigination {
 							pkgUUID = Guid.NewGuid().ToString(),
@@ -103,7 +103,6 @@ namespace Benchmark.Integration.Push.UCR {
 						}
 					}
 				};
-				ucrPackage = t;
 			}
 			return ucrPackage;
 		}
@@ -184,7 +183,7 @@ namespace Benchmark.Integration.Push.UCR {
 
 		private static CaseClosure GetCaseClosureFromCaseUcrModel(CaseUcrModel caseUcrModel) {
 			var jofcName = GetJudgeNameFromCaseUcrModel(caseUcrModel);
-			var caseInit = new CaseClosure {
+			var caseClosure = new CaseClosure {
 				evtReportDateTime = caseUcrModel.ReportDate.GetValueOrDefault(),
 				evtDateTime = caseUcrModel.EventDate.GetValueOrDefault(),
 				evtUCN = caseUcrModel.UCN,
@@ -196,18 +195,18 @@ namespace Benchmark.Integration.Push.UCR {
 			// Division, judge and flag are set only when present, so absent values are omitted
 			// here rather than written as empty or default elements.
 			if (!string.IsNullOrWhiteSpace(caseUcrModel.Division)) {
-				caseInit.evtDivisionalAssignment = caseUcrModel.Division;
+				caseClosure.evtDivisionalAssignment = caseUcrModel.Division;
 			}
 			if (jofcName != null) {
-				caseInit.Item = jofcName;
+				caseClosure.Item = jofcName;
 			}
 			if (caseUcrModel.ComplexCivilLitigation != null) {
-				caseInit.evtComplexCivilFlag = caseUcrModel.ComplexCivilLitigation.Value
+				caseClosure.evtComplexCivilFlag = caseUcrModel.ComplexCivilLitigation.Value
 					? ComplexCivilLitigationFlag.Y
 					: ComplexCivilLitigationFlag.N;
-				caseInit.evtComplexCivilFlagSpecified = true;
+				caseClosure.evtComplexCivilFlagSpecified = true;
 			}
-			return caseInit;
+			return caseClosure;
 		}
 
 		private static CaseChange GetCaseChangeFromCaseUcrModel(CaseUcrModel caseUcrModel) {
@@ -221,15 +220,15 @@ namespace Benchmark.Integration.Push.UCR {
 			// Items and ItemsElementName are parallel arrays: entry i of the names tells the
 			// serializer which element entry i of the values is. Every Add below goes in pairs, so
 			// the two lists always stay the same length and in the same order.
-			var eventObjectDataCouple = new List<object>();
-			var eventObjectDataName = new List<ItemsChoiceType>();
+			var items = new List<object>();
+			var itemsElementNames = new List<ItemsChoiceType>();
 			if (!string.IsNullOrWhiteSpace(caseUcrModel.CaseType)) {
-				eventObjectDataCouple.Add(caseUcrModel.CaseType);
-				eventObjectDataName.Add(ItemsChoiceType.evtCaseType);
+				items.Add(caseUcrModel.CaseType);
+				itemsElementNames.Add(ItemsChoiceType.evtCaseType);
 			}
 			if (!string.IsNullOrWhiteSpace(caseUcrModel.Division)) {
-				eventObjectDataCouple.Add(caseUcrModel.Division);
-				eventObjectDataName.Add(ItemsChoiceType.evtDivisionalAssignment);
+				items.Add(caseUcrModel.Division);
+				itemsElementNames.Add(ItemsChoiceType.evtDivisionalAssignment);
 			}
 			if (!string.IsNullOrWhiteSpace(caseUcrModel.CaseStatus)) {
 				CaseStatus caseStatus;
@@ -237,17 +236,17 @@ namespace Benchmark.Integration.Push.UCR {
 				// match an enum member written without them. A status that fails to parse is
 				// dropped, and the reason and comment are dropped with it.
 				if (Enum.TryParse(caseUcrModel.CaseStatus.Replace(" ", string.Empty), out caseStatus)) {
-					eventObjectDataCouple.Add(caseStatus);
-					eventObjectDataName.Add(ItemsChoiceType.evtCaseStatus);
+					items.Add(caseStatus);
+					itemsElementNames.Add(ItemsChoiceType.evtCaseStatus);
 					ReasonForStatusChange reasonForStatusChange;
 					if (!string.IsNullOrWhiteSpace(caseUcrModel.StatusChangeReason)) {
 						// The reason and its comment are added only when the reason parses. The
 						// comment goes in as it stands, even when it is null or blank.
 						if (Enum.TryParse(caseUcrModel.StatusChangeReason, out reasonForStatusChange)) {
-							eventObjectDataCouple.Add(reasonForStatusChange);
-							eventObjectDataName.Add(ItemsChoiceType.evtReasonForStatusChange);
-							eventObjectDataCouple.Add(caseUcrModel.StatusChangeComment);
-							eventObjectDataName.Add(ItemsChoiceType.evtReasonForStatusChangeComment);
+							items.Add(reasonForStatusChange);
+							itemsElementNames.Add(ItemsChoiceType.evtReasonForStatusChange);
+							items.Add(caseUcrModel.StatusChangeComment);
+							itemsElementNames.Add(ItemsChoiceType.evtReasonForStatusChangeComment);
 						}
 					}
 				}
@@ -255,17 +254,17 @@ namespace Benchmark.Integration.Push.UCR {
 			// The flag is added only when the value is known. A null value leaves the element out
 			// instead of defaulting it.
 			if (caseUcrModel.ComplexCivilLitigation != null) {
-				eventObjectDataCouple.Add(caseUcrModel.ComplexCivilLitigation.Value
+				items.Add(caseUcrModel.ComplexCivilLitigation.Value
 					? ComplexCivilLitigationFlag.Y
 					: ComplexCivilLitigationFlag.N);
-				eventObjectDataName.Add(ItemsChoiceType.evtComplexCivilFlag);
+				itemsElementNames.Add(ItemsChoiceType.evtComplexCivilFlag);
 			}
 			if (jofcName != null) {
-				eventObjectDataCouple.Add(jofcName);
-				eventObjectDataName.Add(ItemsChoiceType.evtPrimaryJudOfcAssigned);
+				items.Add(jofcName);
+				itemsElementNames.Add(ItemsChoiceType.evtPrimaryJudOfcAssigned);
 			}
-			caseChange.Items = eventObjectDataCouple.ToArray();
-			caseChange.ItemsElementName = eventObjectDataName.ToArray();
+			caseChange.Items = items.ToArray();
+			caseChange.ItemsElementName = itemsElementNames.ToArray();
 			return caseChange;
 		}
 
